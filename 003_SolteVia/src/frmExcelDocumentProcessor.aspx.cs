@@ -82,6 +82,7 @@ public partial class frmExcelDocumentProcessor : System.Web.UI.Page
 
         sNewFileName = fuUploadFile.FileName.Substring(0, indexOfDot) + "_" + sDateTime;
         string sfileToSelected = FileUtility.File_Archive_Path + sNewFileName + sFileExtension;
+        fuUploadFile.SaveAs(sfileToSelected);
     }
 
     private void ConfigureExport()

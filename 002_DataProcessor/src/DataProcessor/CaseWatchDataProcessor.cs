@@ -79,6 +79,7 @@ namespace DataProcessor
                 // row or operation left in it.
                 for (int i = 0; i <= oInputTable.Rows.Count - 1; i++)
                 {
+                    oOutput = null;
                     switch (sRuleName.ToUpper())
                     {
                         case "ADD CASEWATCH":
@@ -224,9 +225,8 @@ namespace DataProcessor
                             sErrorDescription = string.Empty;
                             sErrorDetail = string.Empty;
 
-                            // After an exception, oOutput may still hold the previous row's
-                            // response, because it is not reset per row. The description read here
-                            // can then belong to an earlier row.
+                            // After an exception, oOutput holds this row's response only if the
+                            // call returned one; it is reset for every row.
                             if (oOutput != null && oOutput.Tables.Count > 0 && oOutput.Tables[0].Rows.Count > 0)
                             {
                                 sErrorNo = oOutput.Tables[0].Rows[0][0].ToString();
@@ -302,16 +302,15 @@ namespace DataProcessor
         }
 
         /// <summary>
-        /// Result_Message and Result_Version are written only when Result_Code exists. A table that
-        /// has Result_Code but lacks either of the other two columns throws here.
+        /// Each result column is written only when the table has a column of that name.
         /// </summary>
         private void UpdateInputDataTable(ref DataTable oInputTable, int rowNum, string code, string message, string version)
         {
             if (ContainColumn("Result_Code", oInputTable)) oInputTable.Rows[rowNum]["Result_Code"] = code;
-            if (ContainColumn("Result_Code", oInputTable)) oInputTable.Rows[rowNum]["Result_Message"] = message;
+            if (ContainColumn("Result_Message", oInputTable)) oInputTable.Rows[rowNum]["Result_Message"] = message;
             // Result is an optional column that receives the same text as Result_Message.
             if (ContainColumn("Result", oInputTable)) oInputTable.Rows[rowNum]["Result"] = message;
-            if (ContainColumn("Result_Code", oInputTable)) oInputTable.Rows[rowNum]["Result_Version"] = version;
+            if (ContainColumn("Result_Version", oInputTable)) oInputTable.Rows[rowNum]["Result_Version"] = version;
         }
 
         private bool ContainColumn(string columnName, DataTable table)

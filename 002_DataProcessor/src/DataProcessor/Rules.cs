@@ -57,17 +57,15 @@ namespace DataProcessor
             // If no Column has this Name, oTargetColumn is null and the loop below throws.
             XmlNode oTargetColumn = DataRules.SelectSingleNode("//Rules/Column[Name='" + sColumnName + "']");
 
-            // The loop skips the first child, assumed to be Name, and also skips the last child.
-            // Any rule placed last in a Column element is never checked.
-            for (int i = 1; i <oTargetColumn.ChildNodes.Count-1; i++)
+            // The loop skips the first child, assumed to be Name.
+            for (int i = 1; i <oTargetColumn.ChildNodes.Count; i++)
             {
                 string sRuleName = oTargetColumn.ChildNodes[i].Name;
                 switch (sRuleName)
                 {
                     case ALLOW_NULL_OR_EMPTY:
-                        // The check fails when the text is "true" and the value is empty, so this
-                        // flag acts as "required", not "allowed".
-                        if (oTargetColumn.ChildNodes[i].InnerText.ToLower() == "true" && IsNullOREmpty(sDataTobeVarified))
+                        // An empty value fails only when the text is "false".
+                        if (oTargetColumn.ChildNodes[i].InnerText.ToLower() == "false" && IsNullOREmpty(sDataTobeVarified))
                         {
                             myResult = false;
                             sErrorMessage = "Empty value not allowed";
@@ -102,14 +100,14 @@ namespace DataProcessor
                             // escaped.
                             resultRows = oDataSource.Tables[0].Select(sColumnName + "='" + sDataTobeVarified.Replace("'", "''") + "'");
                             // More than one match means a duplicate, because the row being checked
-                            // always matches itself. This branch builds a message but leaves
-                            // myResult true.
+                            // always matches itself. The message names each matching row.
                             if (resultRows.Length > 1)
                             {
+                                myResult = false;
                                 sErrorMessage = "Duplicate column " + sColumnName + " value at ";
                                 for (int rowIndex = 0; rowIndex < resultRows.Length; rowIndex++)
                                 {
-                                    sErrorMessage = sErrorMessage + " " + resultRows[0][0];
+                                    sErrorMessage = sErrorMessage + " " + resultRows[rowIndex][0];
                                 }
                             }
                         }
@@ -127,8 +125,6 @@ namespace DataProcessor
                 }
 
             }
-            // The message is cleared before returning, so callers see only the bool result.
-            sErrorMessage = "";
             return myResult;
         }
 
