@@ -50,7 +50,10 @@ namespace Telerik.Web.UI
 		public void ExportToExcel()
 		{
 			Table table = new Table();
-			table.Rows.Add(CopyRow(oOwner.HeaderRow));
+			if (oOwner.HeaderRow != null)
+			{
+				table.Rows.Add(CopyRow(oOwner.HeaderRow));
+			}
 			foreach (GridViewRow row in oOwner.Rows)
 			{
 				table.Rows.Add(CopyRow(row));
