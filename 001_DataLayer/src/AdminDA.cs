@@ -22,6 +22,7 @@ namespace DataLayer
 		{
 			DataSet dsRunQuery = new DataSet("ResultSet");  
 			dsRunQuery = SqlHelper.ExecuteDataset(sConnectionString, CommandType.Text, sQuery);
+			nRowsReturned = dsRunQuery.Tables.Count > 0 ? dsRunQuery.Tables[0].Rows.Count : 0;
 			return dsRunQuery;
 		}
 		public static DataSet GetAccountSubscriptionByAccountIDCatCode(int iAccountID, string sCatCode)

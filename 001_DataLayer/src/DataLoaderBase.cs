@@ -52,7 +52,13 @@ namespace DataLayer
 				}
 
 
+				// Named ranges are listed beside the worksheets; the first name that ends with "$"
+				// (or "$'" when quoted) is a worksheet's.
 				string firstSheetName = tableSheetInfo.Rows[0]["TABLE_NAME"].ToString();
+				for (int i = 1; !firstSheetName.TrimEnd('\'').EndsWith("$") && i < tableSheetInfo.Rows.Count; i++)
+				{
+					firstSheetName = tableSheetInfo.Rows[i]["TABLE_NAME"].ToString();
+				}
 				OleDbCommand objCmd = new OleDbCommand("select * from [" + firstSheetName + "]", oleConn);
 				OleDbDataAdapter oleDA = new OleDbDataAdapter(objCmd);
 
