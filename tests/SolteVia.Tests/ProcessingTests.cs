@@ -63,6 +63,15 @@ namespace SolteVia.Tests
 
             AssertResult(oResults.Rows[0], "0", "Notify party clerk@example.org added to case ID " + CaseID(oAdded.Rows[0]), Version);
             AssertResult(oResults.Rows[1], "0", "Notify party partner@example.org added to case ID " + CaseID(oAdded.Rows[1]), Version);
+
+            // A blank case ID fails its own row only.
+            oInput = Workbooks.Load("notify.xls");
+            oInput.Tables[0].Rows[0]["CaseID"] = DBNull.Value;
+            oInput.Tables[0].Rows[1]["CaseID"] = CaseID(oAdded.Rows[1]);
+            oResults = Process(oInput, "Add NotifyParty");
+
+            AssertResult(oResults.Rows[0], "6666", Assert.Throws<FormatException>(() => Convert.ToInt32("")).Message, "System Error");
+            AssertResult(oResults.Rows[1], "2004", "Notify party partner@example.org already on case ID " + CaseID(oAdded.Rows[1]), Version);
         }
 
         [Fact]
@@ -76,6 +85,14 @@ namespace SolteVia.Tests
             AssertResult(oResults.Rows[1], "0", "Case watch deleted", Version);
             AssertResult(oAgain.Rows[0], "2002", "No case watch for index number 1001/2024", Version);
             AssertResult(oAgain.Rows[1], "2002", "No case watch for index number 1002/2024", Version);
+
+            // A blank year fails its own row only.
+            DataSet oBlankYear = Workbooks.Load("delete.xls");
+            oBlankYear.Tables[0].Rows[0]["case_year"] = DBNull.Value;
+            DataTable oBlank = Process(oBlankYear, "Delete CaseWatch");
+
+            AssertResult(oBlank.Rows[0], "6666", Assert.Throws<FormatException>(() => Convert.ToInt16("")).Message, "System Error");
+            AssertResult(oBlank.Rows[1], "2002", "No case watch for index number 1002/2024", Version);
         }
 
         [Fact]

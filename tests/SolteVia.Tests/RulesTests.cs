@@ -39,6 +39,7 @@ namespace SolteVia.Tests
         [InlineData("Amount", "1.5", true, "")]
         [InlineData("Amount", "x1", false, "Invalid data, it should be numeric")]
         [InlineData("Code", "B", true, "")]
+        [InlineData("Unlisted", "x", true, "")]
         public void EachRuleKindPassesOrFailsWithItsMessage(string sColumn, string sValue, bool bExpected, string sExpectedMessage)
         {
             string sMessage;

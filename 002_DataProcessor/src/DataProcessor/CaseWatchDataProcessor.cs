@@ -147,10 +147,6 @@ namespace DataProcessor
                                 sCaseType = string.Empty;
                             else
                                 sCaseType = oInputTable.Rows[i]["CaseType"].ToString() ?? ""; 
-                            // CaseID must parse as an Int32. A blank or non-numeric value throws
-                            // here, outside the per-row catch, so the whole batch stops and the
-                            // exception reaches the caller.
-                            iCaseID = Convert.ToInt32(oInputTable.Rows[i]["CaseID"].ToString());
                             break;
 
                         case "DELETE CASEWATCH":
@@ -159,11 +155,6 @@ namespace DataProcessor
                             sDelCourt = oInputTable.Rows[i]["Court"].ToString();
                             sCountyName = oInputTable.Rows[i]["CountyName"].ToString();
                             sIndexNo = oInputTable.Rows[i]["indexno"].ToString();
-                            // case_year is parsed here, outside the per-row try, so a bad year
-                            // aborts the batch for deletes. For add and update the year and index
-                            // are parsed inside the try, so the same bad value there only fails
-                            // that one row.
-                            iCase_Year = Convert.ToInt16(oInputTable.Rows[i]["case_year"].ToString());
                             sCaseType = oInputTable.Rows[i]["CaseType"].ToString();
                             break;
                     }
@@ -191,10 +182,15 @@ namespace DataProcessor
                                         sMatter, sCaseType, sClient, sClaimRep, sClaimNumber, sAttorney);
                                     break;
                                 case "ADD NOTIFYPARTY":
+                                    // CaseID and, for deletes, case_year are parsed inside the
+                                    // per-row try, as the index and year are for add and update,
+                                    // so a blank or non-numeric value fails only that row.
+                                    iCaseID = Convert.ToInt32(oInputTable.Rows[i]["CaseID"].ToString());
                                     oOutput = ews.AddNotifyParty(sVendor, sApplication, sUserID, sPassword,
                                         sEmail, sRecipient, sDestination, iCaseID);
                                     break;
                                 case "DELETE CASEWATCH":
+                                    iCase_Year = Convert.ToInt16(oInputTable.Rows[i]["case_year"].ToString());
                                     oOutput = ews.DeleteCaseWatch(sVendor, sApplication, sUserID,
                                             sPassword, sDelCourt, sCountyName, Convert.ToInt32(sIndexNo),
                                             iCase_Year, sCaseType);

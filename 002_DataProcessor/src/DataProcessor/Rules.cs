@@ -54,11 +54,11 @@ namespace DataProcessor
             sErrorMessage = string.Empty;
             bool myResult = true;
             sDataTobeVarified = sDataTobeVarified.Trim();
-            // If no Column has this Name, oTargetColumn is null and the loop below throws.
+            // If no Column has this Name, oTargetColumn is null, no rule applies and the value passes.
             XmlNode oTargetColumn = DataRules.SelectSingleNode("//Rules/Column[Name='" + sColumnName + "']");
 
             // The loop skips the first child, assumed to be Name.
-            for (int i = 1; i <oTargetColumn.ChildNodes.Count; i++)
+            for (int i = 1; oTargetColumn != null && i <oTargetColumn.ChildNodes.Count; i++)
             {
                 string sRuleName = oTargetColumn.ChildNodes[i].Name;
                 switch (sRuleName)
