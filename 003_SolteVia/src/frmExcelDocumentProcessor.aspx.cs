@@ -75,8 +75,10 @@ public partial class frmExcelDocumentProcessor : System.Web.UI.Page
         //rename the file
         sNewFileName = fuUploadFile.FileName.ToUpper();
         // The index comes from the upper-cased name, so ".xls" in any case is found; a name
-        // without it makes the index -1.
+        // without it keeps the whole name before its extension.
         indexOfDot = sNewFileName.IndexOf(".XLS");
+        if (indexOfDot < 0)
+            indexOfDot = sNewFileName.Length - sFileExtension.Length;
         // Timestamp gives a sortable suffix, for example 20240105T093000.
         sDateTime = DateTime.Now.ToString("yyyyMMdd\'T\'HHmmss");
 

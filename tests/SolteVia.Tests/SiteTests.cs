@@ -90,6 +90,12 @@ namespace SolteVia.Tests
             Assert.Matches("^BulkAddCaseWatch\\d{8}T\\d{6}\\.xls$", oExport.Content.Headers.ContentDisposition.FileName);
             Assert.Matches("<td>1</td><td>site-user</td>.*<td>Kings</td>.*<td>0</td><td>Case watch added, case ID \\d+</td>", sExport);
             Assert.Matches("<td>2</td><td>site-user</td>.*<td>Queens</td>.*<td>0</td><td>Case watch added, case ID \\d+</td>", sExport);
+
+            // A workbook whose name has no ".xls" is archived under its whole name.
+            string sNoXls = Path.Combine(Path.GetTempPath(), "sitebook");
+            File.Copy(Workbooks.Folder + "site.xls", sNoXls, true);
+            Assert.Contains("<td>site-user</td>", Post(Get(Processor), new Dictionary<string, string> { { Field + "rdoOperation", "Add CaseWatch" }, { Field + "btnUploadFile", "Upload" } }, sNoXls).Content.ReadAsStringAsync().Result);
+            Assert.Contains(Directory.GetFiles(SiteData + "Archive", "sitebook_*"), f => Regex.IsMatch(Path.GetFileName(f), "^sitebook_\\d{8}T\\d{6}$") && File.GetLastWriteTime(f) >= oStarted);
         }
     }
 }
