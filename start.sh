@@ -24,8 +24,8 @@ stop
 dotnet build "$root/SolteVia.sln" -nologo -v quiet
 mkdir -p "$run/logs" "$run/tmp"
 # The site's settings name folders relative to its root, so the server runs from there.
-cd "$root/003_SolteVia/src"
-nohup fastcgi-mono-server4 /applications="/:$root/003_SolteVia/src,/talviTec:$root/stubs/talviTec" \
+cd "$root/SolteVia/src"
+nohup fastcgi-mono-server4 /applications="/:$root/SolteVia/src,/talviTec:$root/stubs/talviTec" \
 	/socket=tcp:127.0.0.1:9000 > "$run/logs/fastcgi.log" 2>&1 &
 echo $! > "$run/fastcgi.pid"
 nginx -p "$run" -c "$root/conf/nginx.conf" -e "$run/logs/error.log"

@@ -15,7 +15,7 @@ namespace SolteVia.Tests
     {
         private const string Site = "http://127.0.0.1:8080/";
         private const string Processor = Site + "frmExcelDocumentProcessor.aspx";
-        private const string SiteData = "../../../../../003_SolteVia/src/App_Data/";
+        private const string SiteData = "../../../../../SolteVia/src/App_Data/";
         private const string Field = "ctl00$cntRHSContentPane$";
 
         private static readonly HttpClient Client = new HttpClient();
