@@ -23,7 +23,7 @@ public partial class frmExcelDocumentProcessor : System.Web.UI.Page
         // The grid and export button stay hidden until a run succeeds, so a failed upload never
         // shows the previous results.
         DataTable dtReults;
-        string sbFullFileName = string.Empty;
+        string sFullFileName = string.Empty;
         try
         {
 
@@ -35,12 +35,12 @@ public partial class frmExcelDocumentProcessor : System.Web.UI.Page
 
             // The saved path is kept outside the try's success path so the finally block can
             // delete it even if processing throws.
-            sbFullFileName = ElladorAdminService.SaveFile(fuUploadFile.FileContent, sFileExtension);
+            sFullFileName = ElladorAdminService.SaveFile(fuUploadFile.FileContent, sFileExtension);
 
 
             // The first table of the returned set is the one bound; the selected operation's
             // display text is passed to the service.
-            dtReults = ElladorAdminService.ProcessData(ElladorAdminService.LoadExcelData(sbFullFileName), rdoOperation.SelectedItem.Text).Tables[0];
+            dtReults = ElladorAdminService.ProcessData(ElladorAdminService.LoadExcelData(sFullFileName), rdoOperation.SelectedItem.Text).Tables[0];
 
             grdResults.DataSource = dtReults.DefaultView;
             grdResults.DataBind();
@@ -57,9 +57,9 @@ public partial class frmExcelDocumentProcessor : System.Web.UI.Page
         finally
         {
             // Empty means saving never returned a path, so there is no file to delete.
-            if(!sbFullFileName.Equals(string.Empty))
+            if(!sFullFileName.Equals(string.Empty))
             {
-                File.Delete(sbFullFileName);
+                File.Delete(sFullFileName);
             }
         }
     }
@@ -83,8 +83,8 @@ public partial class frmExcelDocumentProcessor : System.Web.UI.Page
         sDateTime = DateTime.Now.ToString("yyyyMMdd\'T\'HHmmss");
 
         sNewFileName = fuUploadFile.FileName.Substring(0, indexOfDot) + "_" + sDateTime;
-        string sfileToSelected = FileUtility.File_Archive_Path + sNewFileName + sFileExtension;
-        fuUploadFile.SaveAs(sfileToSelected);
+        string sArchiveFileName = FileUtility.File_Archive_Path + sNewFileName + sFileExtension;
+        fuUploadFile.SaveAs(sArchiveFileName);
     }
 
     private void ConfigureExport()
