@@ -20,8 +20,7 @@ namespace DataLayer
 		/// <Exceptions> May Throw Exception from SqlHelper </Exceptions>
 		public static DataSet RunQuery(string sQuery, ref int nRowsReturned)
 		{
-			DataSet dsRunQuery = new DataSet("ResultSet");  
-			dsRunQuery = SqlHelper.ExecuteDataset(sConnectionString, CommandType.Text, sQuery);
+			DataSet dsRunQuery = SqlHelper.ExecuteDataset(sConnectionString, CommandType.Text, sQuery);
 			nRowsReturned = dsRunQuery.Tables.Count > 0 ? dsRunQuery.Tables[0].Rows.Count : 0;
 			return dsRunQuery;
 		}
